@@ -243,6 +243,7 @@ namespace Syvitix.Controleurs
                 SB.AppendLine("Multi-Core - Loading Data in RAM : " + Math.Round(MS[2], 0) + " ms.");
                 SB.AppendLine("Multi-Core - Analyzing Data : " + Math.Round(MS[3], 0) + " ms.");
                 SB.AppendLine("-> Multi-Core Result : " + Math.Round(iRecords - (MS[2] + MS[3]), 0));
+                TaskData = SB.ToString();
                 SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), SQLTools_Enums.CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, SB.ToString()));
             }
             catch (OperationCanceledException OCEx)
