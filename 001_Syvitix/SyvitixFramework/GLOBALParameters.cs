@@ -21,7 +21,7 @@ namespace SyvitixFramework
             MULTICORE = iCores;
         }
 
-        public GLOBALParameters Copy()
+        internal GLOBALParameters Copy()
         {
             return (GLOBALParameters)MemberwiseClone();
         }
