@@ -180,8 +180,9 @@ namespace Syvitix.Controleurs
                     }
                     catch (Exception ex)
                     {
-                        LOG.LogMessage(MethodBase.GetCurrentMethod(), CLASS_PURPOSE.BACKGROUND_TASK, ex, string.Format(Languages.Languages.ma_msg_checksynchronotableintarget02, Q.TARGET_TABLE), LOG_TYPEINFO.LOG_ERROR);
-                        return string.Format(Languages.Languages.ma_msg_checksynchronotableintarget02, Q.TARGET_TABLE);
+                        string sUnableToCreate = string.Format(Languages.Languages.ma_msg_checksynchronotableintarget02, Q.TARGET_TABLE);
+                        LOG.LogMessage(MethodBase.GetCurrentMethod(), CLASS_PURPOSE.BACKGROUND_TASK, ex, sUnableToCreate, LOG_TYPEINFO.LOG_ERROR);
+                        return sUnableToCreate;
                     }
                 }
 
