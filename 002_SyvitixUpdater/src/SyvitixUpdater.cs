@@ -59,6 +59,9 @@ namespace SyvitixUpdater
                                                     continue;
                                                 }
                                                 Console.WriteLine("Deflate : " + entry.Name + "(" + entry.Length + ")");
+                                                // An entry in a subfolder the application doesn't
+                                                // have yet needs that folder first.
+                                                Directory.CreateDirectory(Path.GetDirectoryName(destination));
                                                 entry.ExtractToFile(destination, true);
                                             }
                                         }

@@ -86,7 +86,7 @@ namespace Syvitix.Tests
         }
 
         [Fact]
-        public void Updater_WritesTheZipsFilesIntoItsFolder_ButNotItsOwnNorOutsideIt()
+        public void Updater_WritesTheZipsFilesIntoItsFolderAndSubfolders_ButNotItsOwnNorOutsideIt()
         {
             using TestSpace TS = new();
             string sApp = Path.Combine(TS.DataPath, "app");
@@ -95,7 +95,7 @@ namespace Syvitix.Tests
             string sZip = Path.Combine(TS.DataPath, "Syvitix_9.1.zip");
             using (ZipArchive Zip = ZipFile.Open(sZip, ZipArchiveMode.Create))
             {
-                foreach (string sEntry in new[] { "Syvitix.dll", "SyvitixUpdater.dll", "../x" })
+                foreach (string sEntry in new[] { "Syvitix.dll", "lib/Syvitix.Data.dll", "SyvitixUpdater.dll", "../x" })
                 {
                     using StreamWriter SW = new(Zip.CreateEntry(sEntry).Open());
                     SW.Write("new " + sEntry);
@@ -107,6 +107,7 @@ namespace Syvitix.Tests
 
             Assert.Contains("Update OK", sOutput);
             Assert.Equal("new Syvitix.dll", File.ReadAllText(Path.Combine(sApp, "Syvitix.dll")));
+            Assert.Equal("new lib/Syvitix.Data.dll", File.ReadAllText(Path.Combine(sApp, "lib", "Syvitix.Data.dll")));
             Assert.False(File.Exists(Path.Combine(sApp, "SyvitixUpdater.dll")));
             Assert.False(File.Exists(Path.Combine(TS.DataPath, "x")));
         }
