@@ -32,14 +32,16 @@ namespace Syvitix.Tests
         }
 
         [Fact]
-        public void ExecuteSingleQuery_WritesTheSourceRowsIntoTheTargetTable()
+        public void ExecuteSingleQuery_WritesTheSourceRowsIntoTheTargetTable_AndHandsOnNoEarlierData()
         {
             using TestSpace TS = new();
             CONNString Source = TS.Sqlite("SRC", "CREATE TABLE CUSTOMERS (ID INTEGER, NAME TEXT)", "INSERT INTO CUSTOMERS VALUES (1, 'Ann'), (2, 'Bob'), (3, NULL)");
             CONNString Target = TS.Sqlite("TGT", "CREATE TABLE CLIENTS (ID INTEGER, NAME TEXT)");
             Job J = new() { NAME = "Copy", JobQueries = new() { TestSpace.Query("Q1", Source, "SELECT ID, NAME FROM CUSTOMERS", Target, "CLIENTS") } };
 
-            TS.Run(BackgroundTask.TaskType.EXECUTE_SINGLE_QUERY, J);
+            Assert.NotNull(TS.Run(BackgroundTask.TaskType.LOAD_PLANIF_CALENDAR, new bool[] { false, false }));
+
+            Assert.Null(TS.Run(BackgroundTask.TaskType.EXECUTE_SINGLE_QUERY, J));
 
             Assert.Equal("1:Ann,2:Bob,3:", TestSpace.Scalar(Target, "SELECT group_concat(ID || ':' || ifnull(NAME, ''), ',') FROM (SELECT * FROM CLIENTS ORDER BY ID)"));
         }

@@ -63,6 +63,9 @@ namespace Syvitix.Controleurs
             if (STask != null)
                 return false;
             STaskType = sTaskType;
+            // A task that sets no data of its own, or fails before it does, hands on null rather
+            // than the previous task's data.
+            TaskData = null;
             // The progress list is static and shared by every instance, so it is emptied at each
             // start to keep progress from an earlier task from showing.
             SListTaskInfo.Clear();
@@ -144,18 +147,18 @@ namespace Syvitix.Controleurs
                 }
                 if (STask.IsCompleted)
                 {
-                    // These types must produce a Task<string>, otherwise the cast throws. Result
-                    // does not block here because the task has completed, but it rethrows a fault
-                    // as AggregateException.
+                    // These types must produce a Task<string>, otherwise the cast throws. Result is
+                    // read only after a success, since it would rethrow a fault here and leave STask
+                    // set: a failed task hands on its error's text, or null for CHECK_UPDATE.
                     if (STaskType == TaskType.GET_COLUMN_MAPPING || STaskType == TaskType.LOAD_PLANIF_CALENDAR || STaskType == TaskType.CHECK_CROSSQUERY || STaskType == TaskType.CHECK_SYNCHRO_VALIDITY)
                     {
                         Task<string> SData = (Task<string>)STask;
-                        TaskData = SData.Result;
+                        TaskData = SData.IsCompletedSuccessfully ? SData.Result : SData.Exception?.InnerException.Message;
                     }
                     else if (STaskType == TaskType.CHECK_UPDATE)
                     {
                         Task<object> UData = (Task<object>)STask;
-                        TaskData = UData.Result;
+                        TaskData = UData.IsCompletedSuccessfully ? UData.Result : null;
                     }
                     // The timer stops and STask is cleared before OnFinishedTask, so a handler can
                     // start the next task at once.
@@ -233,6 +236,9 @@ namespace Syvitix.Controleurs
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
                 }
+                // Timings a stopped pass did not record read as NaN in the report.
+                while (MS.Count < 4)
+                    MS.Add(double.NaN);
                 StringBuilder SB = new();
                 SB.AppendLine("Benchmark Result :");
                 SB.AppendLine("Single-Core - Loading Data in RAM : " + Math.Round(MS[0], 0) + " ms.");
