@@ -20,11 +20,11 @@ namespace Syvitix
         /// Flag mode upgrade
         /// </summary>
         private readonly bool UpgradeMode;
-        private readonly Registration_CTL SyvitixController;
+        private readonly Registration_CTL RegistrationController;
 
         public Registration(string sUsername, bool _bUpgrade)
         {
-            SyvitixController = new Registration_CTL(sUsername);
+            RegistrationController = new Registration_CTL(sUsername);
             InitializeComponent();
 
             UpgradeMode = _bUpgrade;
@@ -125,13 +125,13 @@ namespace Syvitix
                     tbTransactionNumber.Text = "";
                     lbCalculatedPrice.Content = Math.Floor(dTotal).ToString() + Languages.Languages.rs_msg_mtdiscount + (result / 2).ToString() + " %)";
                 }
-                lbTotalJobs.Content = SyvitixController.GetJobsCount(result, iJobFreeQuantity);
+                lbTotalJobs.Content = RegistrationController.GetJobsCount(result, iJobFreeQuantity);
             }
             else
             {
                 lbCalculatedPrice.Content = "";
                 // Negative arguments are passed when no valid quantity is entered.
-                lbTotalJobs.Content = SyvitixController.GetJobsCount(-1, -1);
+                lbTotalJobs.Content = RegistrationController.GetJobsCount(-1, -1);
             }
         }
 
@@ -169,7 +169,7 @@ namespace Syvitix
                 iJobsQuantity = 5;
             }
 
-            KeyValuePair<int, string> kvpResult = SyvitixController.RequestRegistration(UpgradeMode, iJobsQuantity, sMail, sDateBuy, sTransactionNumber);
+            KeyValuePair<int, string> kvpResult = RegistrationController.RequestRegistration(UpgradeMode, iJobsQuantity, sMail, sDateBuy, sTransactionNumber);
 
             // Key 1 opens the manual registration help with the returned text instead of closing
             // the window.
@@ -244,7 +244,7 @@ namespace Syvitix
         }
         private bool LoadUserData()
         {
-            List<string> sLstUserData = SyvitixController.LoadUserData();
+            List<string> sLstUserData = RegistrationController.LoadUserData();
 
             // One entry means the controller returned an error message instead of user data; an
             // empty list would throw on the next line.

@@ -15,7 +15,7 @@ namespace SyvitixUpdater
                 {
                     if (args.Length >= 3)
                     {
-                        string UpdatoPath = args[2];
+                        string UpdatePath = args[2];
                         Console.WriteLine("Closing Main Program (ID : " + args[1] + ")");
                         Console.WriteLine("If Syvitix is not closing by itself, would you please close it by yourself ? Thank You.");
                         // args[1] must be the process ID of the running application; a non-numeric
@@ -28,12 +28,12 @@ namespace SyvitixUpdater
                             // handles before its files are overwritten.
                             System.Threading.Thread.Sleep(5000);
 
-                            Console.WriteLine("Updating (" + UpdatoPath + ")...");
-                            if (File.Exists(UpdatoPath))
+                            Console.WriteLine("Updating (" + UpdatePath + ")...");
+                            if (File.Exists(UpdatePath))
                             {
                                 try
                                 {
-                                    ZipArchive archive = ZipFile.OpenRead(UpdatoPath);
+                                    ZipArchive archive = ZipFile.OpenRead(UpdatePath);
                                     // The trailing separator makes the prefix test below match
                                     // only paths inside this folder; without it a sibling folder
                                     // whose name starts with the same text would pass.
@@ -77,7 +77,7 @@ namespace SyvitixUpdater
                                         // Deletes the whole folder holding the archive, everything
                                         // up to the last backslash; a path with no backslash
                                         // yields an empty string and lands in the catch.
-                                        Directory.Delete(UpdatoPath.Substring(0, UpdatoPath.LastIndexOf("\\") + 1), true);
+                                        Directory.Delete(UpdatePath.Substring(0, UpdatePath.LastIndexOf("\\") + 1), true);
                                     }
                                     catch (Exception ex)
                                     {
