@@ -67,7 +67,6 @@ namespace Syvitix
             if (result == 0)
             {
                 tbJobsQuantity.Text = "";
-                result = 0;
             }
             if (result > 99)
             {
@@ -137,7 +136,7 @@ namespace Syvitix
 
         private void BtnWhatsSent_Click(object sender, RoutedEventArgs e)
         {
-            System.Windows.MessageBox.Show(Languages.Languages.rs_btn_whatssend);
+            MessageBox.Show(Languages.Languages.rs_btn_whatssend);
         }
 
         private void BtnRequestRegistrationCode_Click(object sender, RoutedEventArgs e)
@@ -145,7 +144,7 @@ namespace Syvitix
             string sErrorFields = CheckFieldsForErrors();
             if (sErrorFields.Length > 0)
             {
-                System.Windows.MessageBox.Show(sErrorFields);
+                MessageBox.Show(sErrorFields);
                 return;
             }
 
@@ -155,7 +154,7 @@ namespace Syvitix
             int iJobsQuantity;
             try
             {
-                iJobsQuantity = Convert.ToInt32(tbJobsQuantity.Text.ToString());
+                iJobsQuantity = Convert.ToInt32(tbJobsQuantity.Text);
             }
             catch
             {

@@ -43,7 +43,7 @@ namespace Syvitix.Controleurs
         public static event EventHandler<TaskType> OnStartedTask;
         public static event EventHandler<OperationCanceledException> OnCancelledTask;
 
-        private System.Timers.Timer TaskTimer = null;
+        private Timer TaskTimer = null;
 
         internal Task STask { get; set; } = null;
         private TaskType STaskType { get; set; }
@@ -188,7 +188,7 @@ namespace Syvitix.Controleurs
 
             iRecords = 1000000;
 
-            SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), SQLTools_Enums.CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, "1/5 Creating CSV file..."));
+            SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, "1/5 Creating CSV file..."));
             Job LocalJ = INIFile.CreateBenchmarkingJob(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments) + "\\Syvitix\\FILES\\", iRecords);
             LogTools MyThreadLog = new("BENCHMARK", MethodBase.GetCurrentMethod(), LocalJ, true);
             MS = new();
@@ -200,12 +200,12 @@ namespace Syvitix.Controleurs
                     if (i == 0)
                     {
                         LocalJ.GlobalParameters.SetMultiCore(1);
-                        SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), SQLTools_Enums.CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, "2/5 Single-core - Loading Data..."));
+                        SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, "2/5 Single-core - Loading Data..."));
                     }
                     if (i == 1)
                     {
                         LocalJ.GlobalParameters.SetMultiCore(Environment.ProcessorCount);
-                        SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), SQLTools_Enums.CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, "4/5 Multi-core - Loading Data..."));
+                        SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, "4/5 Multi-core - Loading Data..."));
                     }
 
                     DateTime dbeforeload = DateTime.Now;
@@ -219,11 +219,11 @@ namespace Syvitix.Controleurs
 
                     if (i == 0)
                     {
-                        SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), SQLTools_Enums.CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, "3/5 Single-core - Analyzing Data..."));
+                        SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, "3/5 Single-core - Analyzing Data..."));
                     }
                     if (i == 1)
                     {
-                        SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), SQLTools_Enums.CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, "5/5 Multi-core - Analyzing Data..."));
+                        SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, "5/5 Multi-core - Analyzing Data..."));
                     }
 
                     DateTime dbeforestandardize = DateTime.Now;
@@ -250,14 +250,14 @@ namespace Syvitix.Controleurs
                 SB.AppendLine("Multi-Core - Analyzing Data : " + Math.Round(MS[3], 0) + " ms.");
                 SB.AppendLine("-> Multi-Core Result : " + Math.Round(iRecords - (MS[2] + MS[3]), 0));
                 TaskData = SB.ToString();
-                SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), SQLTools_Enums.CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, SB.ToString()));
+                SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, SB.ToString()));
             }
             catch (OperationCanceledException OCEx)
             {
                 StringBuilder SB = new();
                 SB.AppendLine("Benchmark Result :");
                 SB.AppendLine(OCEx.Message);
-                SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), SQLTools_Enums.CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, SB.ToString()));
+                SListTaskInfo.Add(new(DateTime.Now, MethodBase.GetCurrentMethod(), CLASS_PURPOSE.BACKGROUND_TASK, LOG_TYPEINFO.LOG_INFO, SB.ToString()));
             }
         }
     }
